@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class ptlight1 : MonoBehaviour
 {
+	public float flashtime;
+	Light ptlight;
+	float targettime, timer;
 	
 	// Use this for initialization
 	void Start () {
