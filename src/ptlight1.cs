@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ptlight1 : MonoBehaviour
+public class ptlight1 : MonoBehaviour
 {
 	public float flashtime;
 	Light ptlight;
